@@ -56,8 +56,8 @@ namespace LanbeTro
 		{
 			ScriptEngine engine = Python.CreateEngine();
 			ScriptRuntime runtime=engine.Runtime;
-            IronPython.Runtime.List argv=new IronPython.Runtime.List();
-            argv.extend(args);
+            IronPython.Runtime.PythonList argv=new IronPython.Runtime.PythonList();
+            argv.extend(DefaultContext.Default, args);
 
             Python.GetSysModule(engine).SetVariable("argv",argv);
 
