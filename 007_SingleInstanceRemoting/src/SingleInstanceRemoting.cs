@@ -30,8 +30,11 @@ namespace SingleInstanceRemoting
 			Hashtable Properties = new Hashtable();
 			Properties["bindTo"] = "127.0.0.1";
 			Properties["port"] = 0;
+			// No name, so it registers beside the "tcp" client channel that a failed call to an
+			// earlier instance may have left in this process.
+			Properties["name"] = "";
 			channel = new TcpChannel(Properties, null, null);
-			ChannelServices.RegisterChannel(channel, true);
+			RegisterChannel(channel);
 			Url = channel.GetUrlsForUri(uri)[0];
 		}
 
@@ -62,13 +65,20 @@ namespace SingleInstanceRemoting
 
 		#endregion
 
-		#region Static Public Methods
+		#region Static Methods
+
+		// Security is asked for only where the running runtime's channel is securable: Mono's TCP
+		// channels are not, and refuse to register when it is asked for.
+		private static void RegisterChannel(IChannel channel)
+		{
+			ChannelServices.RegisterChannel(channel, channel is ISecurableChannel);
+		}
 
 		public static void RemotelyCallOnAdditionalInstanceStarted(string url,
 			ArrayList args)
 		{
 			if (ChannelServices.GetChannel("tcp") == null)
-				ChannelServices.RegisterChannel(new TcpClientChannel(), true);
+				RegisterChannel(new TcpClientChannel());
 			ChannelObject obj = RemotingServices.Connect(typeof(ChannelObject),
 				url) as ChannelObject;
 			obj.OnAdditionalInstanceStarted(args);
