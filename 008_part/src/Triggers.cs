@@ -15,6 +15,8 @@ public class Triggers {
     /// </summary>
     static Triggers() {
 	client = new System.Net.Sockets.UdpClient(0);
+	// Without it, the send to the loopback broadcast address is refused.
+	client.EnableBroadcast = true;
 	endpoints = new System.Net.IPEndPoint[2];
 	endpoints[0] = new System.Net.IPEndPoint(System.Net.IPAddress.Parse("226.31.33.7"), 45874);
 	endpoints[1] = new System.Net.IPEndPoint(System.Net.IPAddress.Parse("127.255.255.255"), 45874);
