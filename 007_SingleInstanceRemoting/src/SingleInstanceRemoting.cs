@@ -65,7 +65,7 @@ namespace SingleInstanceRemoting
 
 		#endregion
 
-		#region Static Methods
+		#region Static Private Methods
 
 		// Security is asked for only where the running runtime's channel is securable: Mono's TCP
 		// channels are not, and refuse to register when it is asked for.
@@ -73,6 +73,10 @@ namespace SingleInstanceRemoting
 		{
 			ChannelServices.RegisterChannel(channel, channel is ISecurableChannel);
 		}
+
+		#endregion
+
+		#region Static Public Methods
 
 		public static void RemotelyCallOnAdditionalInstanceStarted(string url,
 			ArrayList args)
