@@ -14,7 +14,10 @@ public class ResolverServerTests
             {
                 Assert.Contains("listening", Programs.ReadLine(server));
                 foreach (string notice in new[] { "dbhost:sales:Orders", "no notice" })
-                    client.Send(Encoding.UTF8.GetBytes(notice), Encoding.UTF8.GetByteCount(notice), "127.0.0.1", 45874);
+                {
+                    byte[] bytes = Encoding.UTF8.GetBytes(notice);
+                    client.Send(bytes, bytes.Length, "127.0.0.1", 45874);
+                }
                 Assert.Equal("Table Orders changed in database sales on dbhost", Programs.ReadLine(server));
                 Assert.StartsWith("Ignored a notice", Programs.ReadLine(server));
             }
