@@ -37,11 +37,14 @@ public class Triggers {
         // The context connection reuses the triggering session, so it runs in the trigger's own
         // transaction.
         SqlConnection conn = new SqlConnection("context connection=true");
-	conn.Open();
-	string message = System.Net.Dns.GetHostName()+":"+conn.Database+":"+GetTableName(conn);
-	byte[] bytes = System.Text.Encoding.UTF8.GetBytes(message);
-	SendToEndPoints(bytes);
-	conn.Close();
+	try {
+	    conn.Open();
+	    string message = System.Net.Dns.GetHostName()+":"+conn.Database+":"+GetTableName(conn);
+	    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(message);
+	    SendToEndPoints(bytes);
+	} finally {
+	    conn.Close();
+	}
     }
 
     public static string GetTableName(SqlConnection conn) {
