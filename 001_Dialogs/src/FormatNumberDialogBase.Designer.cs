@@ -13,7 +13,7 @@ namespace Dialogs
         private void FormatNumberDialogBase_Load(object sender, global::System.EventArgs e) {
         }
 
-        private void radioButton1_CheckedChanged(object sender, global::System.EventArgs e) {
+        private void mixedRadioButton_CheckedChanged(object sender, global::System.EventArgs e) {
         }
 
         /// <summary>
@@ -221,7 +221,7 @@ namespace Dialogs
             this.mixedRadioButton.Text = "Hidden Mixed Button";
             this.mixedRadioButton.UseVisualStyleBackColor = true;
             this.mixedRadioButton.Visible = false;
-            this.mixedRadioButton.CheckedChanged += new System.EventHandler(this.radioButton1_CheckedChanged);
+            this.mixedRadioButton.CheckedChanged += new global::System.EventHandler(this.mixedRadioButton_CheckedChanged);
             // 
             // FormatNumberDialogBase
             // 
