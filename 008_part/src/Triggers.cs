@@ -28,7 +28,7 @@ public class Triggers {
  	    // triggering statement is not failed.
  	    try {
 		client.Send(message, message.Length, endpoint);
-	    } catch (System.Net.Sockets.SocketException ignore) {
+	    } catch (System.Net.Sockets.SocketException) {
 	    }
 	}
     }
@@ -51,7 +51,6 @@ public class Triggers {
 	SqlCommand command = conn.CreateCommand();
 	command.CommandText = "GetCurrentTableName";
 	command.CommandType = System.Data.CommandType.StoredProcedure;
-	string tableName = (string)command.ExecuteScalar();
-	return tableName;
+	return (string)command.ExecuteScalar();
     }
 }
