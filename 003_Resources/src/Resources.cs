@@ -7,7 +7,7 @@ namespace Resources
     public class Resources
     {
         /// <summary>
-        /// Pulls the SpashScreenBackground image out of the resources assembly as a bitmap.
+        /// Pulls the splash screen background image out of the resources assembly as a bitmap.
         /// </summary>
         /// <returns>A valid GDI+ bitmap.</returns>
         public static Bitmap GetSplashScreenBackground()
